@@ -3,6 +3,10 @@ using System;
 using UnityEngine.UI;
 
 public partial class Pertanyaan : MonoBehaviour {
+	public string level, pertanyaanku, pertanyaanGambar, pilihanku1, pilihanku2, pilihanku3, pilihanku4, benarPilihan;
+	public int idPertanyaan;
+	public Image imgSoal;
+	Sprite spriteSoal;
 
 	/// <summary>
 	/// Fills the question fields for the current idPertanyaan. Each case sets the text, the picture
