@@ -5011,9 +5011,10 @@ public partial class Pertanyaan : MonoBehaviour {
         spriteSoal = Resources.Load<Sprite>(pertanyaanGambar);
 		imgSoal.GetComponent<Image>().sprite = spriteSoal;
 		// For text questions the picture is hidden by giving it alpha 0, not by disabling the
-		// object, so the layout keeps its space. Nothing in this method sets the colour back to
-		// opaque.
+		// object, so the layout keeps its space. A question with a picture makes it opaque again.
 		if (pertanyaanGambar == "")
 			imgSoal.GetComponent<Image> ().color = new Color (0f, 0f, 0f, 0f);
+		else
+			imgSoal.GetComponent<Image> ().color = Color.white;
 	}
 }
