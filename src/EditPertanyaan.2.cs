@@ -2444,7 +2444,7 @@ public partial class EditPertanyaan : MonoBehaviour {
             pilihanku1 =   "USA";
             pilihanku2 =   "Japan";
             pilihanku3 =   "France";
-            pilihanku4 =   "France";
+            pilihanku4 =   "Germany";
             benarPilihan =   pilihanku1;
             break;
         case 242:
@@ -2601,7 +2601,7 @@ public partial class EditPertanyaan : MonoBehaviour {
             pertanyaanku = "The diameters of two planets are in 4:1 ratio and their mean densities 2:1. The acceleration due to gravity on the planets will be in _______ratio.";
             pertanyaanGambar = string.Empty;
             level = "3";
-            pilihanku1 =   "2:1";
+            pilihanku1 =   "8:1";
             pilihanku2 =   "6:1";
             pilihanku3 =   "1:2";
             pilihanku4 =   "1:3";
@@ -2661,8 +2661,8 @@ public partial class EditPertanyaan : MonoBehaviour {
             pertanyaanku = "At what height from the ground will the value of G be the same as that in 10 km deep mine below the surface of earth?";
             pertanyaanGambar = string.Empty;
             level = "3";
-            pilihanku1 =   "20 km";
-            pilihanku2 =   "5 km";
+            pilihanku1 =   "5 km";
+            pilihanku2 =   "20 km";
             pilihanku3 =   "10 km";
             pilihanku4 =   "15 km";
             benarPilihan =   pilihanku1;
@@ -2711,8 +2711,8 @@ public partial class EditPertanyaan : MonoBehaviour {
             pertanyaanku = "The angular velocity of a particle rotating in a circular orbit 100 times per minute is:";
             pertanyaanGambar = string.Empty;
             level = "4";
-            pilihanku1 =   "10.47 deg/s";
-            pilihanku2 =   "10.47 rad/s";
+            pilihanku1 =   "10.47 rad/s";
+            pilihanku2 =   "10.47 deg/s";
             pilihanku3 =   "60 deg/s";
             pilihanku4 =   "1.66 rad/s";
             benarPilihan =   pilihanku1;

@@ -2679,7 +2679,7 @@ public partial class Pertanyaan : MonoBehaviour {
                 pertanyaanku = "Which country are the most Nobel laureates in physics from?";
                 pertanyaanGambar = "";
                 level = "1";
-                string[] jawaban241={"USA", "Japan", "France", "France", "Tunisia"};
+                string[] jawaban241={"USA", "Japan", "France", "Germany", "Tunisia"};
                 pilihanku1 = jawaban241[0];
                 pilihanku2 = jawaban241[1];
                 pilihanku3 = jawaban241[2];
@@ -2855,7 +2855,7 @@ public partial class Pertanyaan : MonoBehaviour {
                 pertanyaanku = "The diameters of two planets are in 4:1 ratio and their mean densities 2:1. The acceleration due to gravity on the planets will be in _______ratio.";
                 pertanyaanGambar = "";
                 level = "3";
-                string[] jawaban257={"2:1", "6:1", "1:2", "1:3", "4:1"};
+                string[] jawaban257={"8:1", "6:1", "1:2", "1:3", "4:1"};
                 pilihanku1 = jawaban257[0];
                 pilihanku2 = jawaban257[1];
                 pilihanku3 = jawaban257[2];
@@ -2922,7 +2922,7 @@ public partial class Pertanyaan : MonoBehaviour {
                 pertanyaanku = "At what height from the ground will the value of G be the same as that in 10 km deep mine below the surface of earth?";
                 pertanyaanGambar = "";
                 level = "3";
-                string[] jawaban263={"20 km", "5 km", "10 km", "15 km", "25 km"};
+                string[] jawaban263={"5 km", "20 km", "10 km", "15 km", "25 km"};
                 pilihanku1 = jawaban263[0];
                 pilihanku2 = jawaban263[1];
                 pilihanku3 = jawaban263[2];
@@ -2977,7 +2977,7 @@ public partial class Pertanyaan : MonoBehaviour {
                 pertanyaanku = "The angular velocity of a particle rotating in a circular orbit 100 times per minute is:";
                 pertanyaanGambar = "";
                 level = "4";
-                string[] jawaban268={"10.47 deg/s", "10.47 rad/s", "60 deg/s", "1.66 rad/s", "None of these"};
+                string[] jawaban268={"10.47 rad/s", "10.47 deg/s", "60 deg/s", "1.66 rad/s", "None of these"};
                 pilihanku1 = jawaban268[0];
                 pilihanku2 = jawaban268[1];
                 pilihanku3 = jawaban268[2];

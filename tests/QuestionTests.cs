@@ -34,5 +34,13 @@ public class QuestionTests {
 		Assert.Equal("marie_curie", quiz.pertanyaanGambar);
 		Assert.Equal("Marie Curie", quiz.benarPilihan);
 		Assert.Equal("marie_curie", quiz.imgSoal.sprite.name);
+
+		// The physically right answer is the key: g goes with density times radius, a 10 km mine
+		// matches a 5 km height, and 100 turns a minute is 10.47 rad/s.
+		foreach (string[] key in new[] { new[] { "257", "8:1" }, new[] { "263", "5 km" }, new[] { "268", "10.47 rad/s" } }) {
+			Scene.Type("idPertanyaan " + key[0]);
+			Scene.Type("isiPertanyaan");
+			Assert.Equal(key[1], quiz.benarPilihan);
+		}
 	}
 }
