@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 using Facebook.Unity;
 using UnityEngine;
 using UnityEngine.UI;
@@ -79,7 +78,7 @@ public class FBscript : MonoBehaviour {
 		// name and the static Avatar are shown.
 		if(FacebookManager.Instance.ProfileName != null && FacebookManager.Instance.ProfilePic != null)
 		{
-			UserNameInfo.text = FacebookManager.Instance.ProfileName.ToString();
+			UserNameInfo.text = FacebookManager.Instance.ProfileName;
 			ProfilePicInfo.sprite = FacebookManager.Instance.ProfilePic;
 		}else{
 			UserNameInfo.text = PlayerPrefs.GetString("namaUserPrefs");
@@ -148,7 +147,7 @@ public class FBscript : MonoBehaviour {
 				UserName = DialogUsername.GetComponent<Text>();
 				UserName.text = "Hi, " + FacebookManager.Instance.ProfileName;
 
-				PlayerPrefs.SetString("namaUserPrefs", FacebookManager.Instance.ProfileName.ToString());
+				PlayerPrefs.SetString("namaUserPrefs", FacebookManager.Instance.ProfileName);
 				UserNameInfo.text = PlayerPrefs.GetString("namaUserPrefs");
 			}else{
 				// Each call with a value still missing starts another coroutine, so several may be
@@ -301,7 +300,7 @@ public class FBscript : MonoBehaviour {
 				UserNameAction = DialogUsernameAction.GetComponent<Text>();
 				UserNameAction.text = "Hi, " + FacebookManager.Instance.ProfileName;
 
-				PlayerPrefs.SetString("namaUserPrefs", FacebookManager.Instance.ProfileName.ToString());
+				PlayerPrefs.SetString("namaUserPrefs", FacebookManager.Instance.ProfileName);
 				UserNameInfo.text = PlayerPrefs.GetString("namaUserPrefs");
 			}else{
 				StartCoroutine("WaitForProfileNameAction");
@@ -405,11 +404,11 @@ public class FBscript : MonoBehaviour {
 	/// them.
 	/// </summary>
 	private void getScoreCallBack(IGraphResult result) {
-		List<System.Object> scoresList = new List<object>();
-		object agag;
-		if (result.ResultDictionary.TryGetValue("data", out agag))
+		List<object> scoresList = new List<object>();
+		object data;
+		if (result.ResultDictionary.TryGetValue("data", out data))
 		{
-			scoresList = (List<System.Object>)agag;
+			scoresList = (List<object>)data;
 		}
 
 		scoreDebug.text = result.RawResult;
@@ -418,34 +417,33 @@ public class FBscript : MonoBehaviour {
 		{
 			var entry = (Dictionary<string,object>) score;
 
-            KeyValuePair<string, object>[] testt = ((Dictionary<string, object>)entry["user"]).ToArray();
-            foreach (KeyValuePair<string, object> pair in testt)
+            foreach (KeyValuePair<string, object> pair in (Dictionary<string, object>)entry["user"])
             {
                 Debug.Log(pair.Key + "           " + pair.Value);
             }
 
 			var user = (Dictionary<string,object>) entry["user"];
-			string gg = (string)user["id"];
+			string userId = (string)user["id"];
 
             GameObject scorePanel = Instantiate<GameObject>(scoreEntryPanel);
 			// With false, the panel keeps its prefab local layout inside the list.
 			scorePanel.transform.SetParent(scrollScoreList.transform,false);
 
 			// The prefab needs children with exactly these names; Find returns null otherwise.
-			Transform dipanggil = scorePanel.transform.Find("FriendName");
-			Transform dipanggilTxt = scorePanel.transform.Find("FriendScore");
+			Transform nameTransform = scorePanel.transform.Find("FriendName");
+			Transform scoreTransform = scorePanel.transform.Find("FriendScore");
 			Transform imageBundar = scorePanel.transform.Find("FriendAvatar");
 
-			Text nameTxt = dipanggil.GetComponent<Text>();
-			Text nameSkor = dipanggilTxt.GetComponent<Text>();
-			Image Fuseravatar = imageBundar.GetComponent<Image>();
+			Text nameTxt = nameTransform.GetComponent<Text>();
+			Text scoreTxt = scoreTransform.GetComponent<Text>();
+			Image avatarImage = imageBundar.GetComponent<Image>();
 
 
-			nameTxt.text = (string)((Dictionary<string, object>)entry["user"])["name"];
-			nameSkor.text = entry["score"].ToString();
+			nameTxt.text = (string)user["name"];
+			scoreTxt.text = entry["score"].ToString();
 			// There is one request per friend. The callback captures this row's Image, so replies
 			// may come in any order and still land on the right row.
-			FB.API (user["id"].ToString()+"/picture?width=120&height=120", HttpMethod.GET, delegate(IGraphResult picResult) {
+			FB.API (userId+"/picture?width=120&height=120", HttpMethod.GET, delegate(IGraphResult picResult) {
 				if (picResult.Error != null)
 				{
 					Debug.Log(picResult.RawResult);
@@ -454,7 +452,7 @@ public class FBscript : MonoBehaviour {
 				{
 					// The rect assumes the texture is at least 120 by 120, the size requested. The
 					// pivot is the bottom-left corner.
-					Fuseravatar.sprite = Sprite.Create(picResult.Texture, new Rect(0,0,120,120), new Vector2(0,0));
+					avatarImage.sprite = Sprite.Create(picResult.Texture, new Rect(0,0,120,120), new Vector2(0,0));
 				}
 			} 
 			);
@@ -470,9 +468,9 @@ public class FBscript : MonoBehaviour {
 		
 		
 		foreach (object score in scoresResponse) {
-			var  skckk = (Dictionary<string,object>) score;
-			var user = (Dictionary<string,object>) skckk["user"];
-			string gg = (string)user["id"];
+			var entry = (Dictionary<string,object>) score;
+			var user = (Dictionary<string,object>) entry["user"];
+			string userId = (string)user["id"];
 
 			scoresList.Add(score);
 
@@ -485,26 +483,26 @@ public class FBscript : MonoBehaviour {
 
 			scorePanel.transform.SetParent(scrollScoreList.transform,false);
 
-			Transform dipanggil = scorePanel.transform.Find("FriendName");
-			Transform dipanggilTxt = scorePanel.transform.Find("FriendScore");
+			Transform nameTransform = scorePanel.transform.Find("FriendName");
+			Transform scoreTransform = scorePanel.transform.Find("FriendScore");
 			Transform imageBundar = scorePanel.transform.Find("FriendAvatar");
 
-			Text nameTxt = dipanggil.GetComponent<Text>();
-			Text nameSkor = dipanggilTxt.GetComponent<Text>();
-			Image Fuseravatar = imageBundar.GetComponent<Image>();
+			Text nameTxt = nameTransform.GetComponent<Text>();
+			Text scoreTxt = scoreTransform.GetComponent<Text>();
+			Image avatarImage = imageBundar.GetComponent<Image>();
 
 
 
 			nameTxt.text = user["name"].ToString();
-			nameSkor.text = skckk["score"].ToString();
-			FB.API (user["id"].ToString()+"/picture?width=120&height=120", HttpMethod.GET, delegate(IGraphResult picResult) {
+			scoreTxt.text = entry["score"].ToString();
+			FB.API (userId+"/picture?width=120&height=120", HttpMethod.GET, delegate(IGraphResult picResult) {
 				if (picResult.Error != null)
 				{
 					Debug.Log(picResult.RawResult);
 				}
 				else
 				{
-					Fuseravatar.sprite = Sprite.Create(picResult.Texture, new Rect(0,0,120,120), new Vector2(0,0));
+					avatarImage.sprite = Sprite.Create(picResult.Texture, new Rect(0,0,120,120), new Vector2(0,0));
 				}
 			} 
 			);
