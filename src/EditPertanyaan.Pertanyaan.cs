@@ -60,7 +60,6 @@ public partial class EditPertanyaan : MonoBehaviour {
             pilihanku4 = "3";
             benarPilihan = pilihanku1;
             break;
-        // The worked example here is a = F / m, so 100 N / 10 kg = 10 m/s², which is choice 1.
         case 4:
             pertanyaanku = "What unit do we use to measure time?";
             pertanyaanGambar = string.Empty;

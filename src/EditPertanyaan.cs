@@ -3,7 +3,8 @@ using UnityEngine.UI;
 
 public partial class EditPertanyaan : MonoBehaviour {
 	/// <summary>
-	/// Private fields that are never read or written by this component's own methods.
+	/// The current question: Pertanyaan () fills all but pilihanku5 and gambar from idPertanyaan.
+	/// Nothing in this component reads them.
 	/// </summary>
 	string level, pertanyaanku, pertanyaanGambar, pilihanku1, pilihanku2, pilihanku3, pilihanku4, pilihanku5, benarPilihan, gambar;
 	int idPertanyaan;
